@@ -52,17 +52,6 @@ namespace GarlaLix
                 // ignored without a message, and the stream is closed at the end.
                 if (buf[i] == 'M' && buf[i + 1] == 'M' && buf[i + 2] == 'S')
                 {
-                    // Header byte 3 holds one flag per settings group: bit 0 for the cellular
-                    // group, bit 1 for the camera group, bit 2 for the other group. A clear bit
-                    // leaves the checkbox as it was, because these lines only ever set it to true.
-                    // For example, 0x05 checks the cellular and other boxes.
-                    cFix = buf[i + 3];
-                    if ((cFix & 0x01) == 0x01)
-                        cb3GModify.Checked = true;
-                    if ((cFix & 0x02) == 0x02)
-                        cbCameraModify.Checked = true;
-                    if ((cFix & 0x04) == 0x04)
-                        cbOtherModify.Checked = true;
                     // Header byte 4 is the device type and must equal gDevType. Values 0 to 4 get
                     // a message naming the model they belong to. On a mismatch the form is not
                     // filled.
@@ -106,6 +95,17 @@ namespace GarlaLix
                         f1.Close();
                         return;
                     }
+                    // Header byte 3 holds one flag per settings group: bit 0 for the cellular
+                    // group, bit 1 for the camera group, bit 2 for the other group. A clear bit
+                    // leaves the checkbox as it was, because these lines only ever set it to true.
+                    // For example, 0x05 checks the cellular and other boxes.
+                    cFix = buf[i + 3];
+                    if ((cFix & 0x01) == 0x01)
+                        cb3GModify.Checked = true;
+                    if ((cFix & 0x02) == 0x02)
+                        cbCameraModify.Checked = true;
+                    if ((cFix & 0x04) == 0x04)
+                        cbOtherModify.Checked = true;
                     // The first table starts right after the 16-byte header.
                     i = i + 16;//从第16(0x10)开始是POST数据
                     // Entry layout: offset high byte, offset low byte, length. For example, bytes

@@ -8,6 +8,49 @@ namespace GarlaLix
     /// </summary>
     public partial class Form35 : Form
     {
+        /// <summary>
+        /// The carriers of each country, in cbCountry's order. Each list's positions are the
+        /// carrier indexes of the switch in cbOperators_SelectedIndexChanged. Ukraine has no
+        /// carrier data there.
+        /// </summary>
+        internal static readonly string[][] gOperators = {
+            new string[] { "Cingular", "T-Mobile USA" },
+            new string[] { "Telstra" },
+            new string[] { "China Mobile", "China Unicom" },
+            new string[] { "Bonbon", "VIPnet", "T-Mobile Croatia", "Tele2", "Tomato" },
+            new string[] { "T-Mobile Czech", "O2 Czech", "Vodafone Czech" },
+            new string[] { "Mtelia", "Telia DK" },
+            new string[] { "EMT", "Tele2 Estonia", "Emt" },
+            new string[] { "Aina", "DiCaMo Finland", "DNA Finland", "Elisa Finland", "Saunalahti", "Sonera", "Sonera FI", "TDC Mobile", "TeliaSonera" },
+            new string[] { "Free", "Orange FR", "Bouygues Telecom", "SFR" },
+            new string[] { "E-Plus", "E-Plus", "InterKom Germany", "T-Mobile", "T-Mobile Germany", "Vodafone Germany" },
+            new string[] { "Orange Israel" },
+            new string[] { "TIM Italy", "Vodafone Italy", "Wind Italy" },
+            new string[] { "Tele2 Lithuania", "Bite", "Omnitel Lithuania" },
+            new string[] { "KPN" },
+            new string[] { "Vodafone mobile", "2degrees" },
+            new string[] { "Netcom", "Ice.net", "Network Norway", "Telia Norway", "Telenor NO" },
+            new string[] { "Era GSM Poland", "Orange Poland", "Plus", "Tele2 Poland" },
+            new string[] { "Cosmorom", "Orange RO", "RDS", "Vodafone Romania" },
+            new string[] { "Beeline", "MTS Russia", "Mobicom Russia" },
+            new string[] { "O2", "Orange SK", "Telefonica" },
+            new string[] { "Bob", "Si.mobil", "T-2", "Telekom", "Tusmobil" },
+            new string[] { "8ta Multimedia", "Cell-C South Africa", "MTN South Africa", "Virgin", "Vodacom South Africa" },
+            new string[] { "Tele2 Sweden", "Telia Sweden", "Telenor Sweden" },
+            new string[] { "3", "O2", "O2", "Orange", "Vodafone", "Vodafone", "T-Mobile UK", "Tesco UK" },
+            new string[] { "Kyivstar", "MTS Ukraine", "life:)" }
+        };
+
+        /// <summary>
+        /// Lists the chosen country's carriers and selects the first, which fills the APN fields.
+        /// </summary>
+        private void cbCountry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cbOperators.Items.Clear();
+            cbOperators.Items.AddRange(gOperators[cbCountry.SelectedIndex]);
+            cbOperators.SelectedIndex = 0;
+        }
+
         // APN data
         private void cbOperators_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -5,11 +5,6 @@ namespace GarlaLix
 {
     public partial class Form35 : Form
     {
-        public Form35()
-        {
-            InitializeComponent();
-        }
-
         private void Form35_Load(object sender, EventArgs e)
         {
             // Setting these indexes raises the change handlers, so the Enabled state of dependent

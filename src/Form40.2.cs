@@ -11,6 +11,161 @@ namespace GarlaLix
 	public partial class Form40 : System.Windows.Forms.Form
 	{
 		/// <summary>
+		/// Packs the form into gHCConfigFile in the layout that button1_Click reads: Form35's
+		/// header, index tables and slot widths, with this model's own fields at the end of each
+		/// table. Every byte starts as 0xFF, and only the bytes up to the last field are written.
+		/// </summary>
+		private void button2_Click(object sender, System.EventArgs e)
+		{
+			int Q = 0;
+			byte[] tempdata = new byte[1024 * 64];
+			Int16 g_idata = 0;
+			byte flag = 0;
+			string formatStr = "HHmmss";
+			// The byte of each cbTimeZone item: its offset from GMT in quarter hours, as a signed
+			// byte. For example, index 0 (GMT+14:00) is 56 = 0x38 and GMT-1:00 is -4 = 0xFC.
+			byte[] zones = { 0x38, 0x37, 0x34, 0x33, 0x30, 0x2C, 0x2A, 0x28, 0x26, 0x24, 0x23, 0x22, 0x20, 0x1C, 0x1A, 0x18, 0x17, 0x16, 0x14, 0x12,
+				0x10, 0x0E, 0x0C, 0x08, 0x04, 0x00, 0xFC, 0xF8, 0xF6, 0xF4, 0xF2, 0xF0, 0xEC, 0xE8, 0xE4, 0xE0, 0xDC, 0xDA, 0xD8, 0xD4 };
+			FileStream fsout = new FileStream(gHCConfigFile, FileMode.Create);
+
+			// One index entry at Q (big-endian data offset, then the slot's length) and its data
+			// at g_idata. Shorter data leaves the rest of the slot at 0xFF.
+			void put(byte[] val, int length)
+			{
+				tempdata[Q] = (byte)(g_idata >> 8);
+				tempdata[Q + 1] = (byte)(g_idata & 0xFF);
+				tempdata[Q + 2] = (byte)length;
+				Array.Copy(val, 0, tempdata, g_idata, val.Length);
+				Q += 3; g_idata += (Int16)length;
+			}
+			void putByte(int bt) { put(new byte[] { (byte)bt }, 1); }
+			void putText(string s, int length) { put(Encoding.Default.GetBytes(s), length); }
+			// The inverted flags: a checked box is stored as 0 and an unchecked one as 1.
+			void putFlag(bool on) { putByte(on ? 0 : 1); }
+
+			for (int j = 0; j < tempdata.Length; j++)
+				tempdata[j] = (byte)0xFF;
+			tempdata[Q] = (byte)0x4D;
+			tempdata[Q + 1] = (byte)0x4D;
+			tempdata[Q + 2] = (byte)0x53;
+			if (cb3GModify.Checked)
+				flag = 0x01;
+			if (cbCameraModify.Checked)
+				flag |= 0x02;
+			if (cbOtherModify.Checked)
+				flag |= 0x04;
+			tempdata[Q + 3] = flag;
+			tempdata[Q + 4] = (byte)gDevType;
+			tempdata[Q + 5] = (byte)gMMSVer;
+			Q += 16;
+			g_idata = 512;
+			putByte(cb3GSwitch.SelectedIndex);
+			putByte(cbSIMAutoMatch.SelectedIndex);
+			putByte(cbCountry.SelectedIndex);
+			putByte(cbOperators.SelectedIndex);
+			putByte(cbMMSMax.Checked ? 0 : (int)nudMMSMax.Value);
+			putByte(cbSMSCtrl.SelectedIndex);
+			putFlag(cbDailyReport.Checked);
+			putText(dtpDailyReport.Value.ToString(formatStr), 6);
+			putByte(cbPicSize.SelectedIndex);
+			putByte(cbSMSWarning.SelectedIndex);
+			putByte(cbSMSWarningMode.SelectedIndex);
+			putText(tSMSPhone.Text.Trim(), 15);
+			putText(tMMSC.Text.Trim(), 49);
+			putText(tMMSAPN.Text.Trim(), 39);
+			putText(tMMSProxy.Text.Trim(), 39);
+			putText(tMMSPort.Text.Trim(), 4);
+			putText(tMMSUserName.Text.Trim(), 39);
+			putText(tMMSPassword.Text, 19);
+			putText(tGPRSAPN.Text.Trim(), 39);
+			putText(tGPRSUserName.Text.Trim(), 39);
+			putText(tGPRSPassword.Text, 19);
+			putByte(cbMMSSwitch.SelectedIndex);
+			putByte(cbSMTPSwitch.SelectedIndex);
+			putText(tSMTPIP.Text.Trim(), 39);
+			putText(tSMTPPort.Text.Trim(), 4);
+			putByte(rbEncrypt2.Checked ? 2 : rbEncrypt1.Checked ? 1 : 0);
+			putText(tSMTPAccount.Text.Trim(), 39);
+			putText(tSMTPPassword.Text.Trim(), 49);
+			putByte(cbFTPSwitch.SelectedIndex);
+			putText(tFTPIP.Text.Trim(), 39);
+			putText(tFTPPort.Text.Trim(), 4);
+			putText(tFTPAccount.Text.Trim(), 39);
+			putText(tFTPPassword.Text, 19);
+			putText(tPhone1.Text.Trim(), 15);
+			putText(tPhone2.Text.Trim(), 15);
+			putText(tPhone3.Text.Trim(), 15);
+			putText(tPhone4.Text.Trim(), 15);
+			putText(tEmail1.Text.Trim(), 39);
+			putText(tEmail2.Text.Trim(), 39);
+			putText(tEmail3.Text.Trim(), 39);
+			putText(tEmail4.Text.Trim(), 39);
+			putText(tSMTPCamName.Text, 19);
+			putByte(cbTransPhoto.SelectedIndex);
+			putByte(cbTransVideo.SelectedIndex);
+			// Bit n is set when PCBitn is checked.
+			putByte((PCBit0.Checked ? 0x01 : 0) | (PCBit1.Checked ? 0x02 : 0) | (PCBit2.Checked ? 0x04 : 0) | (PCBit3.Checked ? 0x08 : 0) | (PCBit4.Checked ? 0x10 : 0));
+			putByte(cbGPS.SelectedIndex);
+
+			Q = 256;
+			putByte(cbCameraMode.SelectedIndex);
+			putByte(cbImageSize.SelectedIndex);
+			putByte(cbMultiShot.SelectedIndex);
+			putByte(cbDigitalZoom.SelectedIndex);
+			putByte(cbVideoSize.SelectedIndex);
+			putByte((int)nudVideoLength.Value);
+			putByte(cbVideoFrame.SelectedIndex);
+			putByte(cbFrequency.SelectedIndex);
+			putFlag(cbTimeLapse.Checked);
+			putText(dtpTimeLapse.Value.ToString(formatStr), 6);
+			putByte(cbSensitivity.SelectedIndex);
+			putFlag(cbDelay.Checked);
+			putText(dtpDelay.Value.ToString(formatStr), 6);
+			putFlag(cbTimer.Checked);
+			putText(dtpTimerStart.Value.ToString(formatStr) + "-" + dtpTimerEnd.Value.ToString(formatStr), 16);
+			putFlag(cbTimer2.Checked);
+			putText(dtpTimer2Start.Value.ToString(formatStr) + "-" + dtpTimer2End.Value.ToString(formatStr), 16);
+			putByte(cbFlashRange.SelectedIndex);
+			putByte(cbNightMode.SelectedIndex);
+			putByte(cbPIRSwitch.SelectedIndex);
+
+			Q = 384;
+			putByte(cbTVOut.SelectedIndex);
+			putByte(cbAudio.SelectedIndex);
+			putByte(cbStamp.SelectedIndex);
+			putByte(cbStartuptone.SelectedIndex);
+			putByte(cbKeyboard.SelectedIndex);
+			// Stored directly, unlike the inverted flags: checked is 1.
+			putByte(cbCameraID.Checked ? 1 : 0);
+			// An enabled ID is padded with spaces to 4 characters, in the text box too.
+			if (!cbCameraID.Checked)
+				tbCameraID.Text = tbCameraID.Text.PadRight(4);
+			putText(tbCameraID.Text, 4);
+			putFlag(cbPassword.Checked);
+			// An enabled password shorter than 6 digits is cleared, and its slot stays at 0xFF.
+			if (!cbPassword.Checked && tbPassword.Text.Length < 6)
+				tbPassword.Text = "";
+			putText(tbPassword.Text, 6);
+			putByte(cbSDCycle.SelectedIndex);
+			putByte(cbTriggerLogs.SelectedIndex);
+			putByte(cbLanguage.SelectedIndex);
+			putFlag(cbDateTime.Checked);
+			putText(tbDateTime.Text = DateTime.Now.ToString("yyyyMMddHHmmss"), 14);
+			putByte(cbBattery.SelectedIndex);
+			putFlag(cbTZSwitch.Checked);
+			putByte(zones[cbTimeZone.SelectedIndex]);
+			fsout.Write(tempdata, 0, g_idata);
+			fsout.Close();
+
+			if (!cbPassword.Checked && tbPassword.Text.Length < 6)
+			{
+				MessageBox.Show("Password Format Error!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			else
+				MessageBox.Show("The config file Parameter.cfg saved!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
+		/// <summary>
 		/// Loads the saved parameter file into the form. The file begins with a 16-byte header.
 		/// Three directories of 3-byte entries follow it, starting at byte 16 (network and
 		/// messaging), byte 256 (camera) and byte 384 (other settings). Each entry gives the
@@ -53,18 +208,6 @@ namespace GarlaLix
 					// loaded and no message is shown.
 					if ((TxBuffer[DatLen] == 'M') && (TxBuffer[DatLen + 1] == 'M') && (TxBuffer[DatLen + 2] == 'S'))
 					{
-						// Byte 3 holds modify flags: bit 0 is 3G, bit 1 is camera and bit 2 is
-						// other. A set bit only ever checks its box. A clear bit leaves the box as
-						// it was.
-						Modify = TxBuffer[DatLen + 3];
-
-						if ((Modify & 0x01) == 0x01)
-							cb3GModify.Checked = true;
-						if ((Modify & 0x02) == 0x02)
-							cbCameraModify.Checked = true;
-						if ((Modify & 0x04) == 0x04)
-							cbOtherModify.Checked = true;
-
 						// Byte 4 is the device type. A mismatch shows which type the file holds
 						// and stops before any setting is applied.
 						if (TxBuffer[DatLen + 4] != gDevType)
@@ -104,6 +247,18 @@ namespace GarlaLix
 							return;
 						}
 					
+						// Byte 3 holds modify flags: bit 0 is 3G, bit 1 is camera and bit 2 is
+						// other. A set bit only ever checks its box. A clear bit leaves the box as
+						// it was.
+						Modify = TxBuffer[DatLen + 3];
+
+						if ((Modify & 0x01) == 0x01)
+							cb3GModify.Checked = true;
+						if ((Modify & 0x02) == 0x02)
+							cbCameraModify.Checked = true;
+						if ((Modify & 0x04) == 0x04)
+							cbOtherModify.Checked = true;
+
 						// Skips the 16-byte header. The first directory entry starts at byte 16.
 						DatLen = DatLen + 16;
 	

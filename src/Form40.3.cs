@@ -138,6 +138,14 @@ namespace GarlaLix
             }
         }
 
+        private void cbCountry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The carrier names are those of Form35; this form has no APN data to fill.
+            cbOperators.Items.Clear();
+            cbOperators.Items.AddRange(Form35.gOperators[cbCountry.SelectedIndex]);
+            cbOperators.SelectedIndex = 0;
+        }
+
         private void cbSMTPSwitch_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Indices 0 and 2 disable the group; this must stay in step with the "Default"/"OFF"

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 using System.Net.Sockets;
-using AT_Tool_For_DVR;
-using ATTOOL;
 using System.Xml.Serialization;
 
 namespace GarlaLix
