@@ -199,6 +199,8 @@ namespace GarlaLix
 				// as indexes into TxBuffer. A 16-bit offset plus a one-byte size stays below 65536
 				// + 255.
 				RdLen = fileStream.Read(TxBuffer, 0, TxBuffer.Length);
+				// The whole file is in TxBuffer now, so it is closed before any path can return.
+				fileStream.Close();
 
 				DatLen = 0;
 
@@ -1524,8 +1526,6 @@ namespace GarlaLix
 							else cbTimeZone.SelectedIndex = 0;
 							DatLen = DatLen + 3;
 						}
-						// The file is closed only here, after every entry has been processed.
-						fileStream.Close();
 					}
 				}
 			}
