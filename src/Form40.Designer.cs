@@ -288,7 +288,7 @@ namespace GarlaLix
             this.groupBox1.Controls.Add(this.cb3GModify);
             this.groupBox1.Location = new System.Drawing.Point(8, 6);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(262, 508);
+            this.groupBox1.Size = new System.Drawing.Size(262, 514);
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "3G / MMS";
@@ -318,7 +318,7 @@ namespace GarlaLix
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(8, 51);
+            this.label2.Location = new System.Drawing.Point(8, 49);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(94, 13);
             this.label2.TabIndex = 2;
@@ -331,7 +331,7 @@ namespace GarlaLix
             this.cbSIMAutoMatch.Items.AddRange(new object[] {
             "Default",
             "Manual"});
-            this.cbSIMAutoMatch.Location = new System.Drawing.Point(122, 48);
+            this.cbSIMAutoMatch.Location = new System.Drawing.Point(122, 46);
             this.cbSIMAutoMatch.Name = "cbSIMAutoMatch";
             this.cbSIMAutoMatch.Size = new System.Drawing.Size(130, 21);
             this.cbSIMAutoMatch.TabIndex = 3;
@@ -340,7 +340,7 @@ namespace GarlaLix
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(8, 79);
+            this.label33.Location = new System.Drawing.Point(8, 75);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(52, 13);
             this.label33.TabIndex = 4;
@@ -376,7 +376,7 @@ namespace GarlaLix
             "Sweden",
             "UK",
             "Ukraine"});
-            this.cbCountry.Location = new System.Drawing.Point(122, 76);
+            this.cbCountry.Location = new System.Drawing.Point(122, 72);
             this.cbCountry.Name = "cbCountry";
             this.cbCountry.Size = new System.Drawing.Size(130, 21);
             this.cbCountry.TabIndex = 5;
@@ -385,7 +385,7 @@ namespace GarlaLix
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(8, 107);
+            this.label34.Location = new System.Drawing.Point(8, 101);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(58, 13);
             this.label34.TabIndex = 6;
@@ -395,7 +395,7 @@ namespace GarlaLix
             // 
             this.cbOperators.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbOperators.FormattingEnabled = true;
-            this.cbOperators.Location = new System.Drawing.Point(122, 104);
+            this.cbOperators.Location = new System.Drawing.Point(122, 98);
             this.cbOperators.Name = "cbOperators";
             this.cbOperators.Size = new System.Drawing.Size(130, 21);
             this.cbOperators.TabIndex = 7;
@@ -403,7 +403,7 @@ namespace GarlaLix
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(8, 135);
+            this.label7.Location = new System.Drawing.Point(8, 127);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(70, 13);
             this.label7.TabIndex = 8;
@@ -416,7 +416,7 @@ namespace GarlaLix
             this.cbMMSSwitch.Items.AddRange(new object[] {
             "ON",
             "OFF"});
-            this.cbMMSSwitch.Location = new System.Drawing.Point(122, 132);
+            this.cbMMSSwitch.Location = new System.Drawing.Point(122, 124);
             this.cbMMSSwitch.Name = "cbMMSSwitch";
             this.cbMMSSwitch.Size = new System.Drawing.Size(130, 21);
             this.cbMMSSwitch.TabIndex = 9;
@@ -424,7 +424,7 @@ namespace GarlaLix
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(8, 163);
+            this.label5.Location = new System.Drawing.Point(8, 153);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(82, 13);
             this.label5.TabIndex = 10;
@@ -437,7 +437,7 @@ namespace GarlaLix
             this.cbPicSize.Items.AddRange(new object[] {
             "640x480",
             "Original"});
-            this.cbPicSize.Location = new System.Drawing.Point(122, 160);
+            this.cbPicSize.Location = new System.Drawing.Point(122, 150);
             this.cbPicSize.Name = "cbPicSize";
             this.cbPicSize.Size = new System.Drawing.Size(130, 21);
             this.cbPicSize.TabIndex = 11;
@@ -445,7 +445,7 @@ namespace GarlaLix
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(8, 191);
+            this.label35.Location = new System.Drawing.Point(8, 179);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(76, 13);
             this.label35.TabIndex = 12;
@@ -454,7 +454,7 @@ namespace GarlaLix
             // cbMMSMax
             // 
             this.cbMMSMax.AutoSize = true;
-            this.cbMMSMax.Location = new System.Drawing.Point(122, 190);
+            this.cbMMSMax.Location = new System.Drawing.Point(122, 178);
             this.cbMMSMax.Name = "cbMMSMax";
             this.cbMMSMax.Size = new System.Drawing.Size(45, 17);
             this.cbMMSMax.TabIndex = 13;
@@ -464,7 +464,7 @@ namespace GarlaLix
             // 
             // nudMMSMax
             // 
-            this.nudMMSMax.Location = new System.Drawing.Point(184, 188);
+            this.nudMMSMax.Location = new System.Drawing.Point(184, 176);
             this.nudMMSMax.Maximum = new decimal(new int[] {
             255,
             0,
@@ -487,7 +487,7 @@ namespace GarlaLix
             // label36
             // 
             this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(8, 219);
+            this.label36.Location = new System.Drawing.Point(8, 205);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(76, 13);
             this.label36.TabIndex = 15;
@@ -500,7 +500,7 @@ namespace GarlaLix
             this.cbSMSCtrl.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.cbSMSCtrl.Location = new System.Drawing.Point(122, 216);
+            this.cbSMSCtrl.Location = new System.Drawing.Point(122, 202);
             this.cbSMSCtrl.Name = "cbSMSCtrl";
             this.cbSMSCtrl.Size = new System.Drawing.Size(130, 21);
             this.cbSMSCtrl.TabIndex = 16;
@@ -508,7 +508,7 @@ namespace GarlaLix
             // label66
             // 
             this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(8, 247);
+            this.label66.Location = new System.Drawing.Point(8, 231);
             this.label66.Name = "label66";
             this.label66.Size = new System.Drawing.Size(82, 13);
             this.label66.TabIndex = 17;
@@ -517,7 +517,7 @@ namespace GarlaLix
             // cbDailyReport
             // 
             this.cbDailyReport.AutoSize = true;
-            this.cbDailyReport.Location = new System.Drawing.Point(122, 246);
+            this.cbDailyReport.Location = new System.Drawing.Point(122, 230);
             this.cbDailyReport.Name = "cbDailyReport";
             this.cbDailyReport.Size = new System.Drawing.Size(45, 17);
             this.cbDailyReport.TabIndex = 18;
@@ -529,7 +529,7 @@ namespace GarlaLix
             // 
             this.dtpDailyReport.CustomFormat = "HH:mm:ss";
             this.dtpDailyReport.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDailyReport.Location = new System.Drawing.Point(172, 244);
+            this.dtpDailyReport.Location = new System.Drawing.Point(172, 228);
             this.dtpDailyReport.Name = "dtpDailyReport";
             this.dtpDailyReport.ShowUpDown = true;
             this.dtpDailyReport.Size = new System.Drawing.Size(80, 20);
@@ -539,7 +539,7 @@ namespace GarlaLix
             // label69
             // 
             this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(8, 275);
+            this.label69.Location = new System.Drawing.Point(8, 257);
             this.label69.Name = "label69";
             this.label69.Size = new System.Drawing.Size(76, 13);
             this.label69.TabIndex = 20;
@@ -552,7 +552,7 @@ namespace GarlaLix
             this.cbSMSWarning.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.cbSMSWarning.Location = new System.Drawing.Point(122, 272);
+            this.cbSMSWarning.Location = new System.Drawing.Point(122, 254);
             this.cbSMSWarning.Name = "cbSMSWarning";
             this.cbSMSWarning.Size = new System.Drawing.Size(130, 21);
             this.cbSMSWarning.TabIndex = 21;
@@ -561,7 +561,7 @@ namespace GarlaLix
             // label74
             // 
             this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(8, 303);
+            this.label74.Location = new System.Drawing.Point(8, 283);
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(82, 13);
             this.label74.TabIndex = 22;
@@ -575,7 +575,7 @@ namespace GarlaLix
             "Battery",
             "SD Card",
             "Battery+SD"});
-            this.cbSMSWarningMode.Location = new System.Drawing.Point(122, 300);
+            this.cbSMSWarningMode.Location = new System.Drawing.Point(122, 280);
             this.cbSMSWarningMode.Name = "cbSMSWarningMode";
             this.cbSMSWarningMode.Size = new System.Drawing.Size(130, 21);
             this.cbSMSWarningMode.TabIndex = 23;
@@ -583,7 +583,7 @@ namespace GarlaLix
             // label37
             // 
             this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(8, 331);
+            this.label37.Location = new System.Drawing.Point(8, 309);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(88, 13);
             this.label37.TabIndex = 24;
@@ -591,7 +591,7 @@ namespace GarlaLix
             // 
             // tSMSPhone
             // 
-            this.tSMSPhone.Location = new System.Drawing.Point(122, 328);
+            this.tSMSPhone.Location = new System.Drawing.Point(122, 306);
             this.tSMSPhone.MaxLength = 15;
             this.tSMSPhone.Name = "tSMSPhone";
             this.tSMSPhone.Size = new System.Drawing.Size(130, 20);
@@ -600,7 +600,7 @@ namespace GarlaLix
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(8, 359);
+            this.label6.Location = new System.Drawing.Point(8, 335);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(76, 13);
             this.label6.TabIndex = 26;
@@ -614,7 +614,7 @@ namespace GarlaLix
             "Default",
             "Manual",
             "OFF"});
-            this.cbSMTPSwitch.Location = new System.Drawing.Point(122, 356);
+            this.cbSMTPSwitch.Location = new System.Drawing.Point(122, 332);
             this.cbSMTPSwitch.Name = "cbSMTPSwitch";
             this.cbSMTPSwitch.Size = new System.Drawing.Size(130, 21);
             this.cbSMTPSwitch.TabIndex = 27;
@@ -623,7 +623,7 @@ namespace GarlaLix
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(8, 387);
+            this.label4.Location = new System.Drawing.Point(8, 361);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(70, 13);
             this.label4.TabIndex = 28;
@@ -636,7 +636,7 @@ namespace GarlaLix
             this.cbFTPSwitch.Items.AddRange(new object[] {
             "ON",
             "OFF"});
-            this.cbFTPSwitch.Location = new System.Drawing.Point(122, 384);
+            this.cbFTPSwitch.Location = new System.Drawing.Point(122, 358);
             this.cbFTPSwitch.Name = "cbFTPSwitch";
             this.cbFTPSwitch.Size = new System.Drawing.Size(130, 21);
             this.cbFTPSwitch.TabIndex = 29;
@@ -645,7 +645,7 @@ namespace GarlaLix
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(8, 415);
+            this.label3.Location = new System.Drawing.Point(8, 387);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(76, 13);
             this.label3.TabIndex = 30;
@@ -653,7 +653,7 @@ namespace GarlaLix
             // 
             // tSMTPCamName
             // 
-            this.tSMTPCamName.Location = new System.Drawing.Point(122, 412);
+            this.tSMTPCamName.Location = new System.Drawing.Point(122, 384);
             this.tSMTPCamName.MaxLength = 19;
             this.tSMTPCamName.Name = "tSMTPCamName";
             this.tSMTPCamName.Size = new System.Drawing.Size(130, 20);
@@ -662,7 +662,7 @@ namespace GarlaLix
             // label77
             // 
             this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(8, 443);
+            this.label77.Location = new System.Drawing.Point(8, 413);
             this.label77.Name = "label77";
             this.label77.Size = new System.Drawing.Size(70, 13);
             this.label77.TabIndex = 32;
@@ -675,7 +675,7 @@ namespace GarlaLix
             this.cbTransPhoto.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.cbTransPhoto.Location = new System.Drawing.Point(122, 440);
+            this.cbTransPhoto.Location = new System.Drawing.Point(122, 410);
             this.cbTransPhoto.Name = "cbTransPhoto";
             this.cbTransPhoto.Size = new System.Drawing.Size(130, 21);
             this.cbTransPhoto.TabIndex = 33;
@@ -683,7 +683,7 @@ namespace GarlaLix
             // label78
             // 
             this.label78.AutoSize = true;
-            this.label78.Location = new System.Drawing.Point(8, 471);
+            this.label78.Location = new System.Drawing.Point(8, 439);
             this.label78.Name = "label78";
             this.label78.Size = new System.Drawing.Size(70, 13);
             this.label78.TabIndex = 34;
@@ -696,7 +696,7 @@ namespace GarlaLix
             this.cbTransVideo.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.cbTransVideo.Location = new System.Drawing.Point(122, 468);
+            this.cbTransVideo.Location = new System.Drawing.Point(122, 436);
             this.cbTransVideo.Name = "cbTransVideo";
             this.cbTransVideo.Size = new System.Drawing.Size(130, 21);
             this.cbTransVideo.TabIndex = 35;
@@ -705,7 +705,7 @@ namespace GarlaLix
             // label80
             // 
             this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(8, 499);
+            this.label80.Location = new System.Drawing.Point(8, 465);
             this.label80.Name = "label80";
             this.label80.Size = new System.Drawing.Size(28, 13);
             this.label80.TabIndex = 36;
@@ -718,7 +718,7 @@ namespace GarlaLix
             this.cbGPS.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.cbGPS.Location = new System.Drawing.Point(122, 496);
+            this.cbGPS.Location = new System.Drawing.Point(122, 462);
             this.cbGPS.Name = "cbGPS";
             this.cbGPS.Size = new System.Drawing.Size(130, 21);
             this.cbGPS.TabIndex = 37;
@@ -726,7 +726,7 @@ namespace GarlaLix
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(8, 527);
+            this.label67.Location = new System.Drawing.Point(8, 491);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(106, 13);
             this.label67.TabIndex = 38;
@@ -735,7 +735,7 @@ namespace GarlaLix
             // cb3GModify
             // 
             this.cb3GModify.AutoSize = true;
-            this.cb3GModify.Location = new System.Drawing.Point(122, 526);
+            this.cb3GModify.Location = new System.Drawing.Point(122, 490);
             this.cb3GModify.Name = "cb3GModify";
             this.cb3GModify.Size = new System.Drawing.Size(66, 17);
             this.cb3GModify.TabIndex = 39;
@@ -1457,7 +1457,7 @@ namespace GarlaLix
             // PCBit1
             // 
             this.PCBit1.AutoSize = true;
-            this.PCBit1.Location = new System.Drawing.Point(180, 108);
+            this.PCBit1.Location = new System.Drawing.Point(176, 108);
             this.PCBit1.Name = "PCBit1";
             this.PCBit1.Size = new System.Drawing.Size(31, 17);
             this.PCBit1.TabIndex = 8;
@@ -1467,7 +1467,7 @@ namespace GarlaLix
             // PCBit2
             // 
             this.PCBit2.AutoSize = true;
-            this.PCBit2.Location = new System.Drawing.Point(224, 108);
+            this.PCBit2.Location = new System.Drawing.Point(216, 108);
             this.PCBit2.Name = "PCBit2";
             this.PCBit2.Size = new System.Drawing.Size(31, 17);
             this.PCBit2.TabIndex = 9;
@@ -1477,7 +1477,7 @@ namespace GarlaLix
             // PCBit3
             // 
             this.PCBit3.AutoSize = true;
-            this.PCBit3.Location = new System.Drawing.Point(268, 108);
+            this.PCBit3.Location = new System.Drawing.Point(256, 108);
             this.PCBit3.Name = "PCBit3";
             this.PCBit3.Size = new System.Drawing.Size(31, 17);
             this.PCBit3.TabIndex = 10;
@@ -1487,7 +1487,7 @@ namespace GarlaLix
             // PCBit4
             // 
             this.PCBit4.AutoSize = true;
-            this.PCBit4.Location = new System.Drawing.Point(312, 108);
+            this.PCBit4.Location = new System.Drawing.Point(296, 108);
             this.PCBit4.Name = "PCBit4";
             this.PCBit4.Size = new System.Drawing.Size(31, 17);
             this.PCBit4.TabIndex = 11;
@@ -1497,7 +1497,7 @@ namespace GarlaLix
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(360, 109);
+            this.label75.Location = new System.Drawing.Point(340, 109);
             this.label75.Name = "label75";
             this.label75.Size = new System.Drawing.Size(100, 13);
             this.label75.TabIndex = 12;
@@ -1718,7 +1718,7 @@ namespace GarlaLix
             // label47
             // 
             this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(330, 19);
+            this.label47.Location = new System.Drawing.Point(450, 19);
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(70, 13);
             this.label47.TabIndex = 32;
@@ -1727,7 +1727,7 @@ namespace GarlaLix
             // cbTimeLapse
             // 
             this.cbTimeLapse.AutoSize = true;
-            this.cbTimeLapse.Location = new System.Drawing.Point(460, 18);
+            this.cbTimeLapse.Location = new System.Drawing.Point(560, 18);
             this.cbTimeLapse.Name = "cbTimeLapse";
             this.cbTimeLapse.Size = new System.Drawing.Size(45, 17);
             this.cbTimeLapse.TabIndex = 33;
@@ -1739,10 +1739,10 @@ namespace GarlaLix
             // 
             this.dtpTimeLapse.CustomFormat = "HH:mm:ss";
             this.dtpTimeLapse.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTimeLapse.Location = new System.Drawing.Point(516, 16);
+            this.dtpTimeLapse.Location = new System.Drawing.Point(616, 16);
             this.dtpTimeLapse.Name = "dtpTimeLapse";
             this.dtpTimeLapse.ShowUpDown = true;
-            this.dtpTimeLapse.Size = new System.Drawing.Size(90, 20);
+            this.dtpTimeLapse.Size = new System.Drawing.Size(80, 20);
             this.dtpTimeLapse.TabIndex = 34;
             this.dtpTimeLapse.Value = new System.DateTime(2012, 1, 1, 0, 30, 0, 0);
             this.dtpTimeLapse.ValueChanged += new System.EventHandler(this.dtpTimeLapse_ValueChanged);
@@ -1750,7 +1750,7 @@ namespace GarlaLix
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(330, 49);
+            this.label48.Location = new System.Drawing.Point(450, 49);
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(64, 13);
             this.label48.TabIndex = 35;
@@ -1759,7 +1759,7 @@ namespace GarlaLix
             // cbDelay
             // 
             this.cbDelay.AutoSize = true;
-            this.cbDelay.Location = new System.Drawing.Point(460, 48);
+            this.cbDelay.Location = new System.Drawing.Point(560, 48);
             this.cbDelay.Name = "cbDelay";
             this.cbDelay.Size = new System.Drawing.Size(45, 17);
             this.cbDelay.TabIndex = 36;
@@ -1771,10 +1771,10 @@ namespace GarlaLix
             // 
             this.dtpDelay.CustomFormat = "HH:mm:ss";
             this.dtpDelay.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDelay.Location = new System.Drawing.Point(516, 46);
+            this.dtpDelay.Location = new System.Drawing.Point(616, 46);
             this.dtpDelay.Name = "dtpDelay";
             this.dtpDelay.ShowUpDown = true;
-            this.dtpDelay.Size = new System.Drawing.Size(90, 20);
+            this.dtpDelay.Size = new System.Drawing.Size(80, 20);
             this.dtpDelay.TabIndex = 37;
             this.dtpDelay.Value = new System.DateTime(2012, 1, 1, 0, 1, 0, 0);
             this.dtpDelay.ValueChanged += new System.EventHandler(this.dtpDelay_ValueChanged);
@@ -1782,7 +1782,7 @@ namespace GarlaLix
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(330, 79);
+            this.label49.Location = new System.Drawing.Point(450, 79);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(52, 13);
             this.label49.TabIndex = 38;
@@ -1791,7 +1791,7 @@ namespace GarlaLix
             // cbTimer
             // 
             this.cbTimer.AutoSize = true;
-            this.cbTimer.Location = new System.Drawing.Point(460, 78);
+            this.cbTimer.Location = new System.Drawing.Point(560, 78);
             this.cbTimer.Name = "cbTimer";
             this.cbTimer.Size = new System.Drawing.Size(45, 17);
             this.cbTimer.TabIndex = 39;
@@ -1803,17 +1803,17 @@ namespace GarlaLix
             // 
             this.dtpTimerStart.CustomFormat = "HH:mm:ss";
             this.dtpTimerStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTimerStart.Location = new System.Drawing.Point(516, 76);
+            this.dtpTimerStart.Location = new System.Drawing.Point(616, 76);
             this.dtpTimerStart.Name = "dtpTimerStart";
             this.dtpTimerStart.ShowUpDown = true;
-            this.dtpTimerStart.Size = new System.Drawing.Size(90, 20);
+            this.dtpTimerStart.Size = new System.Drawing.Size(80, 20);
             this.dtpTimerStart.TabIndex = 40;
             this.dtpTimerStart.Value = new System.DateTime(2012, 1, 1, 8, 0, 0, 0);
             // 
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(610, 79);
+            this.label50.Location = new System.Drawing.Point(700, 79);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(16, 13);
             this.label50.TabIndex = 41;
@@ -1823,17 +1823,17 @@ namespace GarlaLix
             // 
             this.dtpTimerEnd.CustomFormat = "HH:mm:ss";
             this.dtpTimerEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTimerEnd.Location = new System.Drawing.Point(632, 76);
+            this.dtpTimerEnd.Location = new System.Drawing.Point(720, 76);
             this.dtpTimerEnd.Name = "dtpTimerEnd";
             this.dtpTimerEnd.ShowUpDown = true;
-            this.dtpTimerEnd.Size = new System.Drawing.Size(90, 20);
+            this.dtpTimerEnd.Size = new System.Drawing.Size(80, 20);
             this.dtpTimerEnd.TabIndex = 42;
             this.dtpTimerEnd.Value = new System.DateTime(2012, 1, 1, 17, 0, 0, 0);
             // 
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(330, 109);
+            this.label51.Location = new System.Drawing.Point(450, 109);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(52, 13);
             this.label51.TabIndex = 43;
@@ -1842,7 +1842,7 @@ namespace GarlaLix
             // cbTimer2
             // 
             this.cbTimer2.AutoSize = true;
-            this.cbTimer2.Location = new System.Drawing.Point(460, 108);
+            this.cbTimer2.Location = new System.Drawing.Point(560, 108);
             this.cbTimer2.Name = "cbTimer2";
             this.cbTimer2.Size = new System.Drawing.Size(45, 17);
             this.cbTimer2.TabIndex = 44;
@@ -1854,17 +1854,17 @@ namespace GarlaLix
             // 
             this.dtpTimer2Start.CustomFormat = "HH:mm:ss";
             this.dtpTimer2Start.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTimer2Start.Location = new System.Drawing.Point(516, 106);
+            this.dtpTimer2Start.Location = new System.Drawing.Point(616, 106);
             this.dtpTimer2Start.Name = "dtpTimer2Start";
             this.dtpTimer2Start.ShowUpDown = true;
-            this.dtpTimer2Start.Size = new System.Drawing.Size(90, 20);
+            this.dtpTimer2Start.Size = new System.Drawing.Size(80, 20);
             this.dtpTimer2Start.TabIndex = 45;
             this.dtpTimer2Start.Value = new System.DateTime(2012, 1, 1, 18, 0, 0, 0);
             // 
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(610, 109);
+            this.label52.Location = new System.Drawing.Point(700, 109);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(16, 13);
             this.label52.TabIndex = 46;
@@ -1874,17 +1874,17 @@ namespace GarlaLix
             // 
             this.dtpTimer2End.CustomFormat = "HH:mm:ss";
             this.dtpTimer2End.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTimer2End.Location = new System.Drawing.Point(632, 106);
+            this.dtpTimer2End.Location = new System.Drawing.Point(720, 106);
             this.dtpTimer2End.Name = "dtpTimer2End";
             this.dtpTimer2End.ShowUpDown = true;
-            this.dtpTimer2End.Size = new System.Drawing.Size(90, 20);
+            this.dtpTimer2End.Size = new System.Drawing.Size(80, 20);
             this.dtpTimer2End.TabIndex = 47;
             this.dtpTimer2End.Value = new System.DateTime(2012, 1, 1, 6, 0, 0, 0);
             // 
             // label70
             // 
             this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(330, 139);
+            this.label70.Location = new System.Drawing.Point(450, 139);
             this.label70.Name = "label70";
             this.label70.Size = new System.Drawing.Size(100, 13);
             this.label70.TabIndex = 48;
@@ -1893,7 +1893,7 @@ namespace GarlaLix
             // cbCameraModify
             // 
             this.cbCameraModify.AutoSize = true;
-            this.cbCameraModify.Location = new System.Drawing.Point(460, 138);
+            this.cbCameraModify.Location = new System.Drawing.Point(560, 138);
             this.cbCameraModify.Name = "cbCameraModify";
             this.cbCameraModify.Size = new System.Drawing.Size(66, 17);
             this.cbCameraModify.TabIndex = 49;
@@ -2139,7 +2139,7 @@ namespace GarlaLix
             // label61
             // 
             this.label61.AutoSize = true;
-            this.label61.Location = new System.Drawing.Point(330, 19);
+            this.label61.Location = new System.Drawing.Point(450, 19);
             this.label61.Name = "label61";
             this.label61.Size = new System.Drawing.Size(64, 13);
             this.label61.TabIndex = 18;
@@ -2148,7 +2148,7 @@ namespace GarlaLix
             // cbCameraID
             // 
             this.cbCameraID.AutoSize = true;
-            this.cbCameraID.Location = new System.Drawing.Point(460, 18);
+            this.cbCameraID.Location = new System.Drawing.Point(560, 18);
             this.cbCameraID.Name = "cbCameraID";
             this.cbCameraID.Size = new System.Drawing.Size(45, 17);
             this.cbCameraID.TabIndex = 19;
@@ -2158,7 +2158,7 @@ namespace GarlaLix
             // 
             // tbCameraID
             // 
-            this.tbCameraID.Location = new System.Drawing.Point(516, 16);
+            this.tbCameraID.Location = new System.Drawing.Point(616, 16);
             this.tbCameraID.MaxLength = 4;
             this.tbCameraID.Name = "tbCameraID";
             this.tbCameraID.Size = new System.Drawing.Size(90, 20);
@@ -2168,7 +2168,7 @@ namespace GarlaLix
             // label55
             // 
             this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(330, 49);
+            this.label55.Location = new System.Drawing.Point(450, 49);
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(58, 13);
             this.label55.TabIndex = 21;
@@ -2177,7 +2177,7 @@ namespace GarlaLix
             // cbPassword
             // 
             this.cbPassword.AutoSize = true;
-            this.cbPassword.Location = new System.Drawing.Point(460, 48);
+            this.cbPassword.Location = new System.Drawing.Point(560, 48);
             this.cbPassword.Name = "cbPassword";
             this.cbPassword.Size = new System.Drawing.Size(45, 17);
             this.cbPassword.TabIndex = 22;
@@ -2187,7 +2187,7 @@ namespace GarlaLix
             // 
             // tbPassword
             // 
-            this.tbPassword.Location = new System.Drawing.Point(516, 46);
+            this.tbPassword.Location = new System.Drawing.Point(616, 46);
             this.tbPassword.MaxLength = 6;
             this.tbPassword.Name = "tbPassword";
             this.tbPassword.Size = new System.Drawing.Size(90, 20);
@@ -2197,7 +2197,7 @@ namespace GarlaLix
             // label65
             // 
             this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(330, 79);
+            this.label65.Location = new System.Drawing.Point(450, 79);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(64, 13);
             this.label65.TabIndex = 24;
@@ -2206,7 +2206,7 @@ namespace GarlaLix
             // cbDateTime
             // 
             this.cbDateTime.AutoSize = true;
-            this.cbDateTime.Location = new System.Drawing.Point(460, 78);
+            this.cbDateTime.Location = new System.Drawing.Point(560, 78);
             this.cbDateTime.Name = "cbDateTime";
             this.cbDateTime.Size = new System.Drawing.Size(45, 17);
             this.cbDateTime.TabIndex = 25;
@@ -2216,7 +2216,7 @@ namespace GarlaLix
             // 
             // tbDateTime
             // 
-            this.tbDateTime.Location = new System.Drawing.Point(516, 76);
+            this.tbDateTime.Location = new System.Drawing.Point(616, 76);
             this.tbDateTime.MaxLength = 14;
             this.tbDateTime.Name = "tbDateTime";
             this.tbDateTime.Size = new System.Drawing.Size(150, 20);
@@ -2225,7 +2225,7 @@ namespace GarlaLix
             // label81
             // 
             this.label81.AutoSize = true;
-            this.label81.Location = new System.Drawing.Point(330, 109);
+            this.label81.Location = new System.Drawing.Point(450, 109);
             this.label81.Name = "label81";
             this.label81.Size = new System.Drawing.Size(106, 13);
             this.label81.TabIndex = 27;
@@ -2234,7 +2234,7 @@ namespace GarlaLix
             // cbTZSwitch
             // 
             this.cbTZSwitch.AutoSize = true;
-            this.cbTZSwitch.Location = new System.Drawing.Point(460, 108);
+            this.cbTZSwitch.Location = new System.Drawing.Point(560, 108);
             this.cbTZSwitch.Name = "cbTZSwitch";
             this.cbTZSwitch.Size = new System.Drawing.Size(45, 17);
             this.cbTZSwitch.TabIndex = 28;
@@ -2245,7 +2245,7 @@ namespace GarlaLix
             // label82
             // 
             this.label82.AutoSize = true;
-            this.label82.Location = new System.Drawing.Point(330, 139);
+            this.label82.Location = new System.Drawing.Point(450, 139);
             this.label82.Name = "label82";
             this.label82.Size = new System.Drawing.Size(64, 13);
             this.label82.TabIndex = 29;
@@ -2296,7 +2296,7 @@ namespace GarlaLix
             "GMT-9:30",
             "GMT-10:00",
             "GMT-11:00"});
-            this.cbTimeZone.Location = new System.Drawing.Point(460, 136);
+            this.cbTimeZone.Location = new System.Drawing.Point(560, 136);
             this.cbTimeZone.Name = "cbTimeZone";
             this.cbTimeZone.Size = new System.Drawing.Size(150, 21);
             this.cbTimeZone.TabIndex = 30;
@@ -2304,7 +2304,7 @@ namespace GarlaLix
             // label71
             // 
             this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(330, 169);
+            this.label71.Location = new System.Drawing.Point(450, 169);
             this.label71.Name = "label71";
             this.label71.Size = new System.Drawing.Size(94, 13);
             this.label71.TabIndex = 31;
@@ -2313,7 +2313,7 @@ namespace GarlaLix
             // cbOtherModify
             // 
             this.cbOtherModify.AutoSize = true;
-            this.cbOtherModify.Location = new System.Drawing.Point(460, 168);
+            this.cbOtherModify.Location = new System.Drawing.Point(560, 168);
             this.cbOtherModify.Name = "cbOtherModify";
             this.cbOtherModify.Size = new System.Drawing.Size(66, 17);
             this.cbOtherModify.TabIndex = 32;
