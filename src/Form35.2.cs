@@ -40,16 +40,18 @@ namespace GarlaLix
                 return;
             }
 
-            FileStream f1 = new FileStream(gHCConfigFile, FileMode.Open);
+            FileStream f1 = new FileStream(gHCConfigFile, FileMode.Open, FileAccess.Read);
             // A single Read call. iSize is the number of bytes it returned, and it bounds every "i
             // < iSize" test below.
             iSize = f1.Read(buf, 0, buf.Length);
+            // The whole file is in buf now, so it is closed before any path can return or throw.
+            f1.Close();
             i = 0;//sIni文件配置信息从第0x10开始保存
-            // An empty file leaves the form untouched. The stream is still closed at the end.
+            // An empty file leaves the form untouched.
             if (iSize > 0)
             {
                 // The file must start with the three ASCII bytes 'M','M','S'. Any other file is
-                // ignored without a message, and the stream is closed at the end.
+                // ignored without a message.
                 if (buf[i] == 'M' && buf[i + 1] == 'M' && buf[i + 2] == 'S')
                 {
                     // Header byte 4 is the device type and must equal gDevType. Values 0 to 4 get
@@ -82,9 +84,6 @@ namespace GarlaLix
                             System.Windows.Forms.MessageBox.Show("The config file Parameter.cfg's device type Error. It's value:" + buf[i + 4].ToString() + " unkow！","Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
 
-                        // Each early return closes the stream itself, because these paths skip the
-                        // Close at the end of the method.
-                        f1.Close();
                         return;
                     }
                     // Header byte 5 is the protocol version and must equal gMMSVer exactly. Newer
@@ -92,7 +91,6 @@ namespace GarlaLix
                     if (buf[i + 5] != gMMSVer)
                     {
                         System.Windows.Forms.MessageBox.Show("The config file Parameter.cfg's Protocol Version:" + buf[i + 5].ToString() + " can not match with APP's:" + gMMSVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        f1.Close();
                         return;
                     }
                     // Header byte 3 holds one flag per settings group: bit 0 for the cellular
@@ -1070,9 +1068,6 @@ namespace GarlaLix
                     }
                 }
             }
-            // Normal end of the method: the stream is closed whether or not the header was
-            // accepted.
-            f1.Close();
         }
     }
 }

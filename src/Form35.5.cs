@@ -202,12 +202,12 @@ namespace GarlaLix
         }
 
         /// <summary>
-        /// Only the minute is checked, so on an empty minute any hour gives the floor: 01:00:02 is
-        /// raised to 00:00:03 too, not only 00:00:02.
+        /// Floor of three seconds, checked only when hour and minute are both zero, so 00:00:02 is
+        /// raised to 00:00:03 and 01:00:02 stays as set.
         /// </summary>
         private void dtpDelay_ValueChanged(object sender, EventArgs e)
         {
-            if (dtpDelay.Value.Minute == 0)
+            if (dtpDelay.Value.Hour == 0 && dtpDelay.Value.Minute == 0)
                 if (dtpDelay.Value.Second < 3)
                     dtpDelay.Value = DateTime.ParseExact("00:00:03", "HH:mm:ss", System.Globalization.CultureInfo.CurrentCulture);
         }
@@ -322,9 +322,16 @@ namespace GarlaLix
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 // Overwrite is true, so an existing Parameter.cfg in the chosen folder is replaced
-                // with no prompt.
-                System.IO.File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
-                MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\Parameter.cfg");
+                // with no prompt. A copy that fails is reported, not thrown.
+                try
+                {
+                    System.IO.File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
+                    MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\Parameter.cfg");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
         }

@@ -29,13 +29,14 @@ namespace GarlaLix
 			FileStream fsout = new FileStream(gHCConfigFile, FileMode.Create);
 
 			// One index entry at Q (big-endian data offset, then the slot's length) and its data
-			// at g_idata. Shorter data leaves the rest of the slot at 0xFF.
+			// at g_idata. Shorter data leaves the rest of the slot at 0xFF; longer data is cut at
+			// the slot's end.
 			void put(byte[] val, int length)
 			{
 				tempdata[Q] = (byte)(g_idata >> 8);
 				tempdata[Q + 1] = (byte)(g_idata & 0xFF);
 				tempdata[Q + 2] = (byte)length;
-				Array.Copy(val, 0, tempdata, g_idata, val.Length);
+				Array.Copy(val, 0, tempdata, g_idata, Math.Min(val.Length, length));
 				Q += 3; g_idata += (Int16)length;
 			}
 			void putByte(int bt) { put(new byte[] { (byte)bt }, 1); }
@@ -193,7 +194,7 @@ namespace GarlaLix
 				MessageBox.Show("Can not find the config file Parameter.cfg, Create it first！");
 			}else
 			{
-				FileStream fileStream = new FileStream(gHCConfigFile, FileMode.Open);
+				FileStream fileStream = new FileStream(gHCConfigFile, FileMode.Open, FileAccess.Read);
 
 				// A single Read of up to 64 KiB is taken as the whole file, and offsets are used
 				// as indexes into TxBuffer. A 16-bit offset plus a one-byte size stays below 65536

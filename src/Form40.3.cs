@@ -259,10 +259,10 @@ namespace GarlaLix
 
         private void dtpDelay_ValueChanged(object sender, EventArgs e)
         {
-            // Hours are not tested, so any value with zero minutes and under 3 seconds is reset to
-            // 00:00:03. Setting Value raises this handler again, but the new value fails the test,
-            // so it stops.
-            if (dtpDelay.Value.Minute == 0 && dtpDelay.Value.Second < 3)
+            // Floor of 3 seconds, checked only when hour and minute are both zero, so 01:00:00
+            // stays as set. Setting Value raises this handler again, but the new value fails the
+            // test, so it stops.
+            if (dtpDelay.Value.Hour == 0 && dtpDelay.Value.Minute == 0 && dtpDelay.Value.Second < 3)
             {
                 // ParseExact with only a time gives today's date at 00:00:03; only the time part
                 // is read here.
@@ -410,9 +410,17 @@ namespace GarlaLix
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 // "Parameter.cfg" is relative to the current working directory. The true flag
-                // overwrites an existing file in the target folder.
-                File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + @"\Parameter.cfg", true);
-                MessageBox.Show("The file has been copied to:"+folderBrowserDialog1.SelectedPath + @"\Parameter.cfg");
+                // overwrites an existing file in the target folder. A copy that fails is reported,
+                // not thrown.
+                try
+                {
+                    File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + @"\Parameter.cfg", true);
+                    MessageBox.Show("The file has been copied to:"+folderBrowserDialog1.SelectedPath + @"\Parameter.cfg");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 

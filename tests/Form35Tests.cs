@@ -42,6 +42,8 @@ namespace GarlaLix.Tests
             C<NumericUpDown>(f, "nudVideoLength").Value = 30;
             C<CheckBox>(f, "cbPassword").Checked = false;
             C<TextBox>(f, "tbPassword").Text = "123456";
+            // 38 characters, 42 bytes: the text is cut at its 39-byte slot, and Email 2 stays empty.
+            C<TextBox>(f, "tEmail1").Text = "søren.østergård.øvre@fjellstue-nord.no";
 
             Assert.Equal(new[] { Saved }, Click(f, "button2"));
             var cfg = Cfg();
@@ -57,6 +59,7 @@ namespace GarlaLix.Tests
             Assert.Equal(39, Field(cfg, 16, 18).Length);
             Assert.Equal(new byte[] { 26 }, Field(cfg, 256, 5));
             Assert.Equal("123456", Str(Field(cfg, 384, 8)));
+            Assert.All(Field(cfg, 16, 38), b => Assert.Equal(0xFF, b));
         }
 
         [Fact]
@@ -101,7 +104,9 @@ namespace GarlaLix.Tests
             Assert.Equal(new[] { Saved }, Click(a, "button2"));
 
             var b = Open<Form35>();
-            Assert.Empty(Click(b, "button1"));
+            // Another reader holding the file open lets Load read it too.
+            using (File.OpenRead("Parameter.cfg"))
+                Assert.Empty(Click(b, "button1"));
             Assert.Equal("Germany", C<ComboBox>(b, "cbCountry").Text);
             Assert.Equal(4, C<ComboBox>(b, "cbOperators").SelectedIndex);
             Assert.Equal("http://mms.t-mobile.de/servlets/mms", C<TextBox>(b, "tMMSC").Text);
@@ -250,6 +255,8 @@ namespace GarlaLix.Tests
             var delay = C<DateTimePicker>(f, "dtpDelay");
             delay.Value = Time("00:00:01");
             Assert.Equal("00:00:03", delay.Value.ToString("HH:mm:ss"));
+            delay.Value = Time("01:00:02");
+            Assert.Equal("01:00:02", delay.Value.ToString("HH:mm:ss"));
             var lapse = C<DateTimePicker>(f, "dtpTimeLapse");
             lapse.Value = Time("00:00:02");
             Assert.Equal("00:00:05", lapse.Value.ToString("HH:mm:ss"));

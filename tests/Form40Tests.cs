@@ -38,12 +38,14 @@ namespace GarlaLix.Tests
             C<ComboBox>(f, "cbGPS").SelectedIndex = 1;
             C<NumericUpDown>(f, "nudVideoLength").Value = 45;
             C<ComboBox>(f, "cbTimeZone").SelectedIndex = 0;
+            C<TextBox>(f, "tEmail1").Text = "søren.østergård.øvre@fjellstue-nord.no";
 
             Assert.Equal(new[] { Saved }, Click(f, "button2"));
             var cfg = Cfg();
             Assert.Equal(1402, cfg.Length);
             Assert.Equal(new byte[] { (byte)'M', (byte)'M', (byte)'S', 0x02, 4, 1 }, cfg.Take(6));
             Assert.Equal(new byte[] { 1 }, Field(cfg, 16, 42));
+            Assert.All(Field(cfg, 16, 38), b => Assert.Equal(0xFF, b));
             Assert.Equal(new byte[] { 0x13 }, Field(cfg, 16, 44));
             Assert.Equal(new byte[] { 1 }, Field(cfg, 16, 45));
             Assert.All(cfg.Skip(16 + 46 * 3).Take(256 - 16 - 46 * 3), b => Assert.Equal(0xFF, b));
@@ -80,7 +82,8 @@ namespace GarlaLix.Tests
                 Assert.Equal(new[] { Saved }, Click(a, "button2"));
 
                 var b = Open<Form40>();
-                Assert.Empty(Click(b, "button1"));
+                using (File.OpenRead("Parameter.cfg"))
+                    Assert.Empty(Click(b, "button1"));
                 Assert.Equal("Finland", C<ComboBox>(b, "cbCountry").Text);
                 Assert.Equal("Sonera", C<ComboBox>(b, "cbOperators").Text);
                 Assert.Equal("ftp.example.org", C<TextBox>(b, "tFTPIP").Text);
@@ -148,6 +151,10 @@ namespace GarlaLix.Tests
             Assert.Equal(5, length.Maximum);
             C<ComboBox>(f, "cbTransVideo").SelectedIndex = 0;
             Assert.Equal(59, length.Maximum);
+
+            C<CheckBox>(f, "cbDelay").Checked = false;
+            C<DateTimePicker>(f, "dtpDelay").Value = Time("01:00:00");
+            Assert.Equal("01:00:00", C<DateTimePicker>(f, "dtpDelay").Value.ToString("HH:mm:ss"));
 
             C<CheckBox>(f, "cbDateTime").Checked = false;
             Assert.True(C<CheckBox>(f, "cbTZSwitch").Checked);
