@@ -256,9 +256,9 @@ namespace GarlaLix
         private void tbCameraID_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Code 8 is backspace. It is passed through so the user can still delete.
-            if ((int)e.KeyChar != 8)
+            if (e.KeyChar != 8)
             {
-                if ((int)e.KeyChar != (int)' ')
+                if (e.KeyChar != ' ')
                 {
                     // Only digits and uppercase A to Z get through, besides backspace and space.
                     // Lowercase letters are dropped, not converted.
@@ -293,7 +293,7 @@ namespace GarlaLix
 
         private void tbPassword_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar != 8)
+            if (e.KeyChar != 8)
             {
                 // Only digits and backspace reach the box. Pasted text does not raise KeyPress, so
                 // it is not filtered here.

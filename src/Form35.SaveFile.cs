@@ -36,12 +36,12 @@ namespace GarlaLix
             // each fixed-width field are therefore read back as 0xFF, not zero.
             for (int j = 0; j < tempdata.Length; j++)
             {
-                tempdata[j] = (byte)0xFF;
+                tempdata[j] = 0xFF;
             }
             // Bytes 0 to 2 are a fixed file signature. Keep these values exactly as they are.
-            tempdata[Q] = (byte)0x4D;
-            tempdata[Q + 1] = (byte)0x4D;
-            tempdata[Q + 2] = (byte)0x53;
+            tempdata[Q] = 0x4D;
+            tempdata[Q + 1] = 0x4D;
+            tempdata[Q + 2] = 0x53;
             //flag
             if (cb3GModify.Checked)
                 flag = 0x01;

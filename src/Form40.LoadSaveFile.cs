@@ -45,10 +45,10 @@ namespace GarlaLix
 			void putFlag(bool on) { putByte(on ? 0 : 1); }
 
 			for (int j = 0; j < tempdata.Length; j++)
-				tempdata[j] = (byte)0xFF;
-			tempdata[Q] = (byte)0x4D;
-			tempdata[Q + 1] = (byte)0x4D;
-			tempdata[Q + 2] = (byte)0x53;
+				tempdata[j] = 0xFF;
+			tempdata[Q] = 0x4D;
+			tempdata[Q + 1] = 0x4D;
+			tempdata[Q + 2] = 0x53;
 			if (cb3GModify.Checked)
 				flag = 0x01;
 			if (cbCameraModify.Checked)
@@ -268,8 +268,8 @@ namespace GarlaLix
 						// A directory entry is a 2-byte big-endian offset followed by a 1-byte
 						// size. For example, the bytes 0x01 0x20 0x05 give offset 0x0120 = 288 and
 						// size 5. The same decoding is repeated in every block below.
-						Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-						Size = (int)TxBuffer[DatLen + 2];
+						Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+						Size = TxBuffer[DatLen + 2];
 						// Only the first 4096 bytes are zeroed, which is enough for any value
 						// whose size fits in one byte. The zeros after the copied bytes are what
 						// TrimEnd('\0') removes when the buffer is decoded as text, so this clear
@@ -284,48 +284,48 @@ namespace GarlaLix
 						// combo box's item count makes WinForms throw ArgumentOutOfRangeException,
 						// and that stops the load part-way. The same applies to every
 						// SelectedIndex assignment below.
-						cb3GSwitch.SelectedIndex = (int)Buffer[0];
+						cb3GSwitch.SelectedIndex = Buffer[0];
 						// Every entry is 3 bytes, so DatLen always moves to the next directory
 						// entry, whether or not the value was used.
 						DatLen = DatLen + 3;
 //						add auto match SIM APN item
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSIMAutoMatch.SelectedIndex = (int)Buffer[0];
+							cbSIMAutoMatch.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}	
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbCountry.SelectedIndex = (int)Buffer[0];
+							cbCountry.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
 							// A stored zero leaves the operator selection unchanged instead of
 							// selecting index 0.
 							if (Buffer[0] > 0)
-								cbOperators.SelectedIndex = (int)Buffer[0];
+								cbOperators.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -343,18 +343,18 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSMSCtrl.SelectedIndex = (int)Buffer[0];
+							cbSMSCtrl.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -369,8 +369,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -385,38 +385,38 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbPicSize.SelectedIndex = (int)Buffer[0];
+							cbPicSize.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSMSWarning.SelectedIndex = (int)Buffer[0];
+							cbSMSWarning.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSMSWarningMode.SelectedIndex = (int)Buffer[0];
+							cbSMSWarningMode.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -429,8 +429,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -440,8 +440,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -451,8 +451,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -462,8 +462,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -473,8 +473,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -484,8 +484,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -495,8 +495,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -506,8 +506,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -517,8 +517,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -528,28 +528,28 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbMMSSwitch.SelectedIndex = (int)Buffer[0];
+							cbMMSSwitch.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSMTPSwitch.SelectedIndex = (int)Buffer[0];
+							cbSMTPSwitch.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -559,8 +559,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -570,25 +570,25 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
 							// Only 0, 1 and 2 select an encryption radio button. Any other value
 							// leaves the current choice as it was.
-							if (Buffer[0] == (byte)0x02)
+							if (Buffer[0] == 0x02)
 								rbEncrypt2.Checked = true;
-							else if (Buffer[0] == (byte)0x01)
+							else if (Buffer[0] == 0x01)
 								rbEncrypt1.Checked = true;
-							else if (Buffer[0] == (byte)0x00)
+							else if (Buffer[0] == 0x00)
 								rbEncrypt0.Checked = true;
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -598,8 +598,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -610,18 +610,18 @@ namespace GarlaLix
 						//ftp
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbFTPSwitch.SelectedIndex = (int)Buffer[0];
+							cbFTPSwitch.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -631,8 +631,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -642,8 +642,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -653,8 +653,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -665,8 +665,8 @@ namespace GarlaLix
 
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -676,8 +676,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -687,8 +687,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -698,8 +698,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -710,8 +710,8 @@ namespace GarlaLix
 
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -721,8 +721,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -732,8 +732,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -743,8 +743,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -754,8 +754,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -765,28 +765,28 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbTransPhoto.SelectedIndex = (int)Buffer[0];
+							cbTransPhoto.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbTransVideo.SelectedIndex = (int)Buffer[0];
+							cbTransVideo.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -924,12 +924,12 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbGPS.SelectedIndex = (int)Buffer[0];
+							cbGPS.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						// The camera directory always starts at byte 256, wherever the network
@@ -937,58 +937,58 @@ namespace GarlaLix
 						DatLen = 256;
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbCameraMode.SelectedIndex = (int)Buffer[0];
+							cbCameraMode.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbImageSize.SelectedIndex = (int)Buffer[0];
+							cbImageSize.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbMultiShot.SelectedIndex = (int)Buffer[0];
+							cbMultiShot.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbDigitalZoom.SelectedIndex = (int)Buffer[0];
+							cbDigitalZoom.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbVideoSize.SelectedIndex = (int)Buffer[0];
+							cbVideoSize.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -999,28 +999,28 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbVideoFrame.SelectedIndex = (int)Buffer[0];
+							cbVideoFrame.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbFrequency.SelectedIndex = (int)Buffer[0];
+							cbFrequency.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1032,8 +1032,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1045,18 +1045,18 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSensitivity.SelectedIndex = (int)Buffer[0];
+							cbSensitivity.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1068,8 +1068,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1081,8 +1081,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1094,8 +1094,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1114,8 +1114,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1127,8 +1127,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1145,32 +1145,32 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbFlashRange.SelectedIndex = (int)Buffer[0];
+							cbFlashRange.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbNightMode.SelectedIndex = (int)Buffer[0];
+							cbNightMode.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbPIRSwitch.SelectedIndex = (int)Buffer[0];
+							cbPIRSwitch.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						
@@ -1178,59 +1178,59 @@ namespace GarlaLix
 						DatLen = 384;
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbTVOut.SelectedIndex = (int)Buffer[0];
+							cbTVOut.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbAudio.SelectedIndex = (int)Buffer[0];
+							cbAudio.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						//stamp
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbStamp.SelectedIndex = (int)Buffer[0];
+							cbStamp.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbStartuptone.SelectedIndex = (int)Buffer[0];
+							cbStartuptone.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbKeyboard.SelectedIndex = (int)Buffer[0];
+							cbKeyboard.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1244,8 +1244,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1255,8 +1255,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1268,8 +1268,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1279,38 +1279,38 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbSDCycle.SelectedIndex = (int)Buffer[0];
+							cbSDCycle.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbTriggerLogs.SelectedIndex = (int)Buffer[0];
+							cbTriggerLogs.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbLanguage.SelectedIndex = (int)Buffer[0];
+							cbLanguage.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1322,8 +1322,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1337,18 +1337,18 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							cbBattery.SelectedIndex = (int)Buffer[0];
+							cbBattery.SelectedIndex = Buffer[0];
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
@@ -1360,8 +1360,8 @@ namespace GarlaLix
 						}
 						if (DatLen < RdLen)
 						{
-							Offset = (((int)(TxBuffer[DatLen])) << 8) + ((int)(TxBuffer[DatLen + 1]));
-							Size = (int)TxBuffer[DatLen + 2];
+							Offset = (TxBuffer[DatLen] << 8) + TxBuffer[DatLen + 1];
+							Size = TxBuffer[DatLen + 2];
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
