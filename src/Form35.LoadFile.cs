@@ -267,8 +267,7 @@ namespace GarlaLix
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
                         // Text values are decoded with the system's default ANSI code page, and
                         // trailing zero bytes are removed.
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMSPhone.Text = s;
+                        tSMSPhone.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -279,8 +278,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSC.Text = s;
+                        tMMSC.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -291,8 +289,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSAPN.Text = s;
+                        tMMSAPN.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -303,8 +300,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSProxy.Text = s;
+                        tMMSProxy.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -315,8 +311,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSPort.Text = s;
+                        tMMSPort.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -327,8 +322,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSUserName.Text = s;
+                        tMMSUserName.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -339,8 +333,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tMMSPassword.Text = s;
+                        tMMSPassword.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -351,8 +344,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tGPRSAPN.Text = s;
+                        tGPRSAPN.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -363,8 +355,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tGPRSUserName.Text = s;
+                        tGPRSUserName.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -375,8 +366,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tGPRSPassword.Text = s;
+                        tGPRSPassword.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -409,8 +399,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMTPIP.Text = s;
+                        tSMTPIP.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -421,8 +410,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMTPPort.Text = s;
+                        tSMTPPort.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -448,8 +436,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMTPAccount.Text = s;
+                        tSMTPAccount.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -460,8 +447,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMTPPassword.Text = s;
+                        tSMTPPassword.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -483,8 +469,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tFTPIP.Text = s;
+                        tFTPIP.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -495,8 +480,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tFTPPort.Text = s;
+                        tFTPPort.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -507,8 +491,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tFTPAccount.Text = s;
+                        tFTPAccount.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -519,8 +502,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tFTPPassword.Text = s;
+                        tFTPPassword.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     // The four phone entries come in a row and fill tPhone1 to tPhone4 in file
@@ -533,8 +515,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tPhone1.Text = s;
+                        tPhone1.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -545,8 +526,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tPhone2.Text = s;
+                        tPhone2.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -557,8 +537,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tPhone3.Text = s;
+                        tPhone3.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -569,8 +548,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tPhone4.Text = s;
+                        tPhone4.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     // The four email entries come in a row and fill tEmail1 to tEmail4 in file
@@ -583,8 +561,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tEmail1.Text = s;
+                        tEmail1.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -595,8 +572,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tEmail2.Text = s;
+                        tEmail2.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -607,8 +583,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tEmail3.Text = s;
+                        tEmail3.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -619,8 +594,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tEmail4.Text = s;
+                        tEmail4.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -631,8 +605,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tSMTPCamName.Text = s;
+                        tSMTPCamName.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     // The camera table starts at a fixed offset of 256, no matter how many entries
@@ -963,8 +936,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tbCameraID.Text = s;
+                        tbCameraID.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -990,8 +962,7 @@ namespace GarlaLix
                         Array.Clear(buf1, 0, 4096);
                         iLen = getBufLen(buf, iAddr, iLen);
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
-                        tbPassword.Text = s;
+                        tbPassword.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' });
                         i += 3;
                     }
                     if (i < iSize)
@@ -1051,8 +1022,7 @@ namespace GarlaLix
                         Array.Copy(buf, iAddr, buf1, 0, iLen);
                         // The date-time value is shown as text without parsing, cut to the copied
                         // length. Its format is not checked here.
-                        s = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' }).Substring(0, iLen);
-                        tbDateTime.Text = s;
+                        tbDateTime.Text = System.Text.Encoding.Default.GetString(buf1).TrimEnd(new char[] { '\0' }).Substring(0, iLen);
                         i += 3;
                     }
                     if (i < iSize)

@@ -617,10 +617,9 @@ namespace GarlaLix
             Array.Copy(bt, 0, tempdata, g_idata, tempdata[Q + 2]);
             Q += 3; g_idata += length;
             length = 6;
-            int l = tbPassword.Text.Length;
             // When the password is enabled but shorter than 6 characters, it is cleared. Its
             // 6-byte slot then stays at 0xFF, and the check after saving reports the error.
-            if (!cbPassword.Checked && l < 6)
+            if (!cbPassword.Checked && tbPassword.Text.Length < 6)
             {
                 tbPassword.Text = "";
             }

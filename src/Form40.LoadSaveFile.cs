@@ -423,8 +423,7 @@ namespace GarlaLix
 							// Text values are decoded from the whole 4096-byte buffer using the
 							// system ANSI code page (Encoding.Default). Trailing zeros are then
 							// trimmed, so the stored text must not rely on embedded zero bytes.
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMSPhone.Text = tmpStr;
+							tSMSPhone.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -434,8 +433,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSC.Text = tmpStr;
+							tMMSC.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -445,8 +443,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSAPN.Text = tmpStr;
+							tMMSAPN.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -456,8 +453,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSProxy.Text = tmpStr;
+							tMMSProxy.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -467,8 +463,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSPort.Text = tmpStr;
+							tMMSPort.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -478,8 +473,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSUserName.Text = tmpStr;
+							tMMSUserName.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -489,8 +483,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tMMSPassword.Text = tmpStr;
+							tMMSPassword.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -500,8 +493,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tGPRSAPN.Text = tmpStr;
+							tGPRSAPN.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -511,8 +503,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tGPRSUserName.Text = tmpStr;
+							tGPRSUserName.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -522,8 +513,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tGPRSPassword.Text = tmpStr;
+							tGPRSPassword.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -553,8 +543,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMTPIP.Text = tmpStr;
+							tSMTPIP.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -564,8 +553,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMTPPort.Text = tmpStr;
+							tSMTPPort.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -592,8 +580,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMTPAccount.Text = tmpStr;
+							tSMTPAccount.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -603,8 +590,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMTPPassword.Text = tmpStr;
+							tSMTPPassword.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						//ftp
@@ -625,8 +611,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tFTPIP.Text = tmpStr;
+							tFTPIP.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -636,8 +621,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tFTPPort.Text = tmpStr;
+							tFTPPort.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -647,8 +631,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tFTPAccount.Text = tmpStr;
+							tFTPAccount.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -658,8 +641,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tFTPPassword.Text = tmpStr;
+							tFTPPassword.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 
@@ -670,8 +652,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tPhone1.Text = tmpStr;
+							tPhone1.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -681,8 +662,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tPhone2.Text = tmpStr;
+							tPhone2.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -692,8 +672,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tPhone3.Text = tmpStr;
+							tPhone3.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -703,8 +682,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tPhone4.Text = tmpStr;
+							tPhone4.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 
@@ -715,8 +693,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tEmail1.Text = tmpStr;
+							tEmail1.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -726,8 +703,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tEmail2.Text = tmpStr;
+							tEmail2.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -737,8 +713,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tEmail3.Text = tmpStr;
+							tEmail3.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -748,8 +723,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tEmail4.Text = tmpStr;
+							tEmail4.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -759,8 +733,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tSMTPCamName.Text = tmpStr;
+							tSMTPCamName.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -1249,8 +1222,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tbCameraID.Text = tmpStr;
+							tbCameraID.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -1273,8 +1245,7 @@ namespace GarlaLix
 							Array.Clear(Buffer, 0, 4096);
 							Size = getBufLen(TxBuffer, Offset, Size);
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0');
-							tbPassword.Text = tmpStr;
+							tbPassword.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0');
 							DatLen = DatLen + 3;
 						}
 						if (DatLen < RdLen)
@@ -1329,9 +1300,7 @@ namespace GarlaLix
 							Array.Copy(TxBuffer, Offset, Buffer, 0, Size);
 							// The date and time text is shown as stored, without parsing. It must
 							// still be at least Size characters after trimming.
-							tmpStr = Encoding.Default.GetString(Buffer).TrimEnd('\0').Substring(0, Size);
-
-							tbDateTime.Text = tmpStr;
+							tbDateTime.Text = Encoding.Default.GetString(Buffer).TrimEnd('\0').Substring(0, Size);
 
 							DatLen = DatLen + 3;
 						}
