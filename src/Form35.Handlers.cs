@@ -325,7 +325,7 @@ namespace GarlaLix
                 // with no prompt. A copy that fails is reported, not thrown.
                 try
                 {
-                    System.IO.File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
+                    System.IO.File.Copy(gHCConfigFile, folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
                     MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\Parameter.cfg");
                 }
                 catch (Exception ex)

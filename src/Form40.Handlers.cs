@@ -409,12 +409,12 @@ namespace GarlaLix
             button2.PerformClick();
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                // "Parameter.cfg" is relative to the current working directory. The true flag
+                // gHCConfigFile is relative to the current working directory. The true flag
                 // overwrites an existing file in the target folder. A copy that fails is reported,
                 // not thrown.
                 try
                 {
-                    File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + @"\Parameter.cfg", true);
+                    File.Copy(gHCConfigFile, folderBrowserDialog1.SelectedPath + @"\Parameter.cfg", true);
                     MessageBox.Show("The file has been copied to:"+folderBrowserDialog1.SelectedPath + @"\Parameter.cfg");
                 }
                 catch (Exception ex)
